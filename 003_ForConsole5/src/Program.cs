@@ -16,8 +16,7 @@ namespace ForConsole5
             
             for(int i=1;i<=N;i++)
             {
-                i *= avg;
-                N += sum;
+                sum += i;
             }
             Console.WriteLine("sum=" + sum);
             Console.ReadKey();
