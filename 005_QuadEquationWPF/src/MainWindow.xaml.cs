@@ -32,6 +32,13 @@ namespace QuadEquationWPF
 
             TextBoxD.Text = Convert.ToString(d);
 
+            // A new click hides the roots and labels of the last one before showing its own.
+            TextBoxX1.Visibility = Visibility.Hidden;
+            TextBoxX2.Visibility = Visibility.Hidden;
+            LabelX.Visibility = Visibility.Hidden;
+            LabelX1.Visibility = Visibility.Hidden;
+            LabelX2.Visibility = Visibility.Hidden;
+
             double x1;
             double x2;
 
