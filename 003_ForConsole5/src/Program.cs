@@ -7,7 +7,6 @@ namespace ForConsole5
         static void Main(string[] args)
         {
             int N;
-            int avg = 0;
             int sum = 0;
             Console.Write("N=");
             // Input must fit a 16-bit integer: values outside -32768..32767 throw
